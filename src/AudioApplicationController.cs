@@ -22,6 +22,7 @@ namespace SmartAudio3
             // earlier value.
             AudioFeatureCategoryEnumerator.MainAudioCategory = new MainCategory(hdAudioFactory);
             FeatureEnumerator = new AudioFeatureEnumerator(hdAudioFactory);
+            ClientManager = clientManager;
 
             CreateMainPageFeatures(hdAudioFactory);
 
