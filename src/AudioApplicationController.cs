@@ -33,10 +33,10 @@ namespace SmartAudio3
         {
             var mainClient = new MainClient(hdAudioFactory);
             mainClient.Category = AudioFeatureCategoryEnumerator.MainAudioCategory;
-			var trayContent = new DefaultClient(hdAudioFactory);
-			trayContent.Category = AudioFeatureCategoryEnumerator.MainAudioCategory;
+			var defaultClient = new DefaultClient(hdAudioFactory);
+			defaultClient.Category = AudioFeatureCategoryEnumerator.MainAudioCategory;
 
-            mainClient.ChildItemObjects.Add(trayContent);
+            mainClient.ChildItemObjects.Add(defaultClient);
 
             // The default settings client is attached as a child of the main client, so only the
             // main client is registered here.
